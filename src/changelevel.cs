@@ -3,7 +3,7 @@ using UnityEngine;
 public class changelevel : MonoBehaviour {
 
     public float timer=10f;
-    public void update()
+    public void Update()
     {
         timer -= Time.deltaTime;
         // Once the countdown reaches zero or below, the fixed next level loads.

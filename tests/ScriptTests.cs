@@ -36,4 +36,16 @@ public class ScriptTests
         new Changelevelbuttonclick { Destination = "menu" }.LoadScene();
         Assert.Equal("menu", Application.loadedLevelName);
     }
+
+    [Fact]
+    public void CountdownLoadsNextLevelAtZero()
+    {
+        var countdown = new changelevel();
+        Application.loadedLevelName = null;
+        Time.deltaTime = 5f;
+        countdown.Update();
+        Assert.Null(Application.loadedLevelName);
+        countdown.Update();
+        Assert.Equal("level2_insects 1", Application.loadedLevelName);
+    }
 }
