@@ -10,7 +10,7 @@ public class MonoBehaviour
 public class GameObject
 {
     public string name;
-    public bool activeSelf = true;
+    public bool activeSelf;
 
     public void SetActive(bool value) => activeSelf = value;
 }
@@ -30,7 +30,7 @@ public static class Input
 
 public static class Mathf
 {
-    public static float Clamp(float value, float min, float max) => value < min ? min : value > max ? max : value;
+    public static float Clamp(float value, float min, float max) => System.Math.Clamp(value, min, max);
 }
 
 public static class Application
